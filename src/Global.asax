@@ -1,0 +1,1 @@
+<%@ Application Inherits="Web_API_ActionResult.Global" %>
