@@ -9,11 +9,13 @@ namespace Web_API_ActionResult.Tests
     public class StudentTests
     {
         // The routes come from WebApiConfig.Register, as Global.Application_Start sets them up.
-        static HttpResponseMessage Get(string path)
+        static HttpResponseMessage Get(string path, string accept = "*/*")
         {
             HttpConfiguration config = new HttpConfiguration();
             WebApiConfig.Register(config);
-            return new HttpClient(new HttpServer(config)).GetAsync("http://localhost/" + path).Result;
+            HttpClient client = new HttpClient(new HttpServer(config));
+            client.DefaultRequestHeaders.Add("Accept", accept);
+            return client.GetAsync("http://localhost/" + path).Result;
         }
 
         [Fact]
@@ -28,6 +30,8 @@ namespace Web_API_ActionResult.Tests
         {
             Student student = Get("api/student/2").Content.ReadAsAsync<Student>().Result;
             Assert.Equal("Maria Stone", student.FirstName + " " + student.LastName);
+            // The format follows the incoming call's Accept header.
+            Assert.Equal("application/xml", Get("api/student/2", "application/xml").Content.Headers.ContentType.MediaType);
         }
 
         [Fact]

@@ -31,7 +31,7 @@ namespace Web_API_ActionResult.Controllers
             // null as the body.
             Student Student = lstStudents.FirstOrDefault(s => s.Id.Equals(id));
             
-            return new MyCustomResultForOk(Student);
+            return new MyCustomResultForOk(Student) { Request = Request };
         }
     }
 }

@@ -15,6 +15,8 @@ namespace Web_API_ActionResult.CustomActionResult
 
         public Student Student { get; set; }
 
+        public HttpRequestMessage Request { get; set; }
+
 
         public MyCustomResultForOk(Student student)
         {
@@ -24,16 +26,11 @@ namespace Web_API_ActionResult.CustomActionResult
         public HttpResponseMessage MyCoustomeResponseMessage(Student student)
         {
 
-            // This request is built here rather than taken from the incoming call, so it carries
-            // none of that call's headers or properties.
-            HttpRequestMessage httpRequest = new HttpRequestMessage()
-            {
-                Properties = { { HttpPropertyKeys.HttpConfigurationKey, new
-                        HttpConfiguration() } }
-            };
+            // The request is the incoming call's, so its headers choose the format.
+            HttpRequestMessage httpRequest = Request;
 
             // CreateResponse needs an HttpConfiguration in the request properties to choose a
-            // formatter; this new, empty configuration supplies the default formatters.
+            // formatter; the incoming request carries the application's.
             HttpResponseMessage httpResponse = httpRequest.CreateResponse<Student>(HttpStatusCode.OK, student);
 
             return httpResponse;
